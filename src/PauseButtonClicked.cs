@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class PauseButtonClicked : MonoBehaviour
+{
+	RaceManager racemanager;
+	public PauseButtonClicked () {
+	  
+	}
+	void Start ()
+	{
+		// Needs an active object named "RaceManager" carrying RaceManager when Start runs.
+		racemanager=GameObject.Find("RaceManager").GetComponent<RaceManager>();
+	}
+	
+	void Update ()
+	{
+		
+	}
+
+	private void OnClick () {
+		racemanager.pauseButton();
+	}
+}
