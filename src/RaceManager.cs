@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class RaceManager : MonoBehaviour {
+
+	public void pauseButton () {
+		Time.timeScale = Time.timeScale == 0 ? 1 : 0;
+	}
+}
