@@ -3,9 +3,6 @@ using UnityEngine;
 public class Nosclicked : MonoBehaviour
 {
 	CarExtras cx ;
-	public Nosclicked () {
-	  
-	}
 	
 	void Start ()
 	{

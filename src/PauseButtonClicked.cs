@@ -3,9 +3,6 @@ using UnityEngine;
 public class PauseButtonClicked : MonoBehaviour
 {
 	RaceManager racemanager;
-	public PauseButtonClicked () {
-	  
-	}
 	void Start ()
 	{
 		// Needs an active object named "RaceManager" carrying RaceManager when Start runs.
